@@ -1,0 +1,11 @@
+using Xamarin.Forms;
+
+namespace CYROLIO.Mobile.Controls
+{
+    /// <summary>
+    /// Adds no members to TabbedPage.
+    /// </summary>
+    public class BindableTabbedPage : TabbedPage
+    {
+    }
+}

@@ -1,0 +1,24 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+using CYROLIO.Mobile.Constants;
+using CYROLIO.Mobile.Subscribers;
+using CYROLIO.Mobile.Utils;
+using CYROLIO.Mobile.Entities;
+using CYROLIO.Mobile.Behaviors;
+
+namespace CYROLIO.Mobile.Views.Guiders
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class CodeOfConduct : ContentPage
+    {
+        /// <summary>
+        /// Sets no BindingContext; the page's bindings stay empty until one is assigned.
+        /// </summary>
+        public CodeOfConduct()
+        {
+            // Loading throws unless app resources define boolConverter and primaryBlueButtonStyle.
+            InitializeComponent();
+        }
+    }
+}
