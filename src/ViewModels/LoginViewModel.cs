@@ -13,6 +13,7 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Input;
+using Xamarin.Forms;
 
 namespace CYROLIO.Mobile.ViewModels
 {
@@ -42,6 +43,14 @@ namespace CYROLIO.Mobile.ViewModels
         /// icon and all others get the leader icon.
         /// </summary>
         public string MyProfileIcon => _sessionService.MemberProfile.IsParent ? "icon_parent_profile_white" : "icon_guider_profile_white";
+
+        /// <summary>
+        /// The line under the Guiders and Parents lines, for parents without a login yet.
+        /// </summary>
+        public FormattedString ParentLoginText { get; } = new FormattedString
+        {
+            Spans = { new Span { Text = "No parent login yet? One is made when you register a girl online." } }
+        };
 
         public ICommand LoginCommand { get; protected set; }
         public ICommand CancelCommand { get; protected set; }
@@ -201,6 +210,37 @@ namespace CYROLIO.Mobile.ViewModels
                         "Your account type is not authorized for sign-in", "OK");
                 }
             });
+        }
+
+        /// <summary>
+        /// Signs in at the membership service; a refusal leaves the page with an alert, success
+        /// loads the profile.
+        /// </summary>
+        private async Task Login()
+        {
+            await RunSafeAsync(async () =>
+            {
+                using (new BusyHelper(this))
+                {
+                    if (!await _loginService.LoginAsync(Username, Password, CancellationToken.None))
+                    {
+                        await _pageDialogService.DisplayAlertAsync("Login Failed", "The username or password is incorrect.", "OK");
+                        return;
+                    }
+                    await LoadProfile();
+                }
+            });
+        }
+
+        /// <summary>
+        /// Account's Logout navigates here with the "logout" parameter.
+        /// </summary>
+        public override async void OnNavigatingTo(INavigationParameters parameters)
+        {
+            if (parameters.ContainsKey("logout"))
+            {
+                await Logout();
+            }
         }
 
         private async Task NavigateToMain()

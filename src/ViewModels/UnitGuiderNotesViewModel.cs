@@ -17,6 +17,7 @@ namespace CYROLIO.Mobile.ViewModels
 		#region Fields
 
 		readonly IMemberService _memberService;
+		readonly ISessionService _sessionService;
 
 		#endregion
 
@@ -24,14 +25,20 @@ namespace CYROLIO.Mobile.ViewModels
 
 		public ICommand ItemSelectedCommand { get; set; }
 
+		/// <summary>
+		/// The selected unit's roster, as the session holds it (SaveGuiderNotes reloads it).
+		/// </summary>
+		public System.Collections.Generic.List<UnitMember> Roster => _sessionService.SelectedUnitRoster;
+
 		#endregion
 
 		#region Constructors
 
-		public UnitGuiderNotesViewModel(INavigationService navigationService, INotificationService notificationService, IPageDialogService pageDialogService, IMemberService memberService, IConfigurationService configurationService)
+		public UnitGuiderNotesViewModel(INavigationService navigationService, INotificationService notificationService, IPageDialogService pageDialogService, IMemberService memberService, ISessionService sessionService, IConfigurationService configurationService)
 			: base(navigationService, notificationService, pageDialogService, configurationService)
 		{
 			_memberService = memberService;
+			_sessionService = sessionService;
 			ItemSelectedCommand = new DelegateCommand<SelectedItemChangedEventArgs>(ItemSelectedCommandHandler);
 		}
 
@@ -56,5 +63,11 @@ namespace CYROLIO.Mobile.ViewModels
 		}
 
 		#endregion
+
+		public override void OnNavigatedTo(INavigationParameters parameters)
+		{
+			base.OnNavigatedTo(parameters);
+			RaisePropertyChanged(nameof(Roster));
+		}
 	}
 }

@@ -124,6 +124,7 @@ namespace CYROLIO.Mobile.ViewModels
 			_notificationService = notificationService;
 			mu = configurationService;
 			PageDialogService = pageDialogService;
+			InitBottomNavQueryString();
 
 			// Raises change notifications while Errors is still empty; IsValid starts false until
 			// ValidateProperty runs.

@@ -1,7 +1,6 @@
 using CYROLIO.Mobile.Entities;
 using CYROLIO.Mobile.Services;
 using CYROLIO.Mobile.Utilities;
-using Prism.AppModel;
 using Prism.Commands;
 using Prism.Navigation;
 using Prism.Services;

@@ -1,4 +1,3 @@
-using CYROLIO.Mobile.Common.Navigation;
 using CYROLIO.Mobile.Entities;
 using Microsoft.Extensions.Caching.Memory;
 using Microsoft.Extensions.Options;
@@ -12,14 +11,8 @@ using Xamarin.Forms.Xaml;
 using Plugin.Connectivity.Abstractions;
 using CYROLIO.Mobile.Behaviors;
 using CYROLIO.Mobile.Common;
-using Plugin.Messaging.Abstractions;
-using CYROLIO.Mobile.Common.Agent;
 using Acr.UserDialogs;
-using CYROLIO.Mobile.Common.Rest;
 using FFImageLoading.Transformations;
-using CYROLIO.Mobile.Core;
-using CYROLIO.Mobile.Common.Dependency;
-using FBS = CYROLIOWebService;
 
 namespace CYROLIO.Mobile.Views
 {		

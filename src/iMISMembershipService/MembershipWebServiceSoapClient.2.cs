@@ -2,8 +2,6 @@
 
 namespace CYROLIO.Mobile.iMISMembershipService {
     using System;
-    using System.Web.Services;
-    using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using System.ComponentModel;
     

@@ -637,5 +637,464 @@ namespace CYROLIO.Mobile.iMISMembershipService {
                         loginAsUser,
                         loginPassword}, this.onEndGetUserWithLoginDelegate, this.onGetUserWithLoginCompletedDelegate, userState);
         }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap.BeginGetUser(string username, bool userIsOnline, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetUser(username, userIsOnline, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        CYROLIO.Mobile.iMISMembershipService.WebServiceProxyableMembershipUser CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap.EndGetUser(System.IAsyncResult result) {
+            return base.Channel.EndGetUser(result);
+        }
+        
+        private System.IAsyncResult OnBeginGetUser(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            bool userIsOnline = ((bool)(inValues[1]));
+            return ((CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap)(this)).BeginGetUser(username, userIsOnline, callback, asyncState);
+        }
+        
+        private object[] OnEndGetUser(System.IAsyncResult result) {
+            CYROLIO.Mobile.iMISMembershipService.WebServiceProxyableMembershipUser retVal = ((CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap)(this)).EndGetUser(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnGetUserCompleted(object state) {
+            if ((this.GetUserCompleted != null)) {
+                System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs)(state));
+                this.GetUserCompleted(this, new CYROLIO.Mobile.iMISMembershipService.GetUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void GetUserAsync(string username, bool userIsOnline) {
+            this.GetUserAsync(username, userIsOnline, null);
+        }
+        
+        public void GetUserAsync(string username, bool userIsOnline, object userState) {
+            if ((this.onBeginGetUserDelegate == null)) {
+                this.onBeginGetUserDelegate = new System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.BeginOperationDelegate(this.OnBeginGetUser);
+            }
+            if ((this.onEndGetUserDelegate == null)) {
+                this.onEndGetUserDelegate = new System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.EndOperationDelegate(this.OnEndGetUser);
+            }
+            if ((this.onGetUserCompletedDelegate == null)) {
+                this.onGetUserCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetUserCompleted);
+            }
+            base.InvokeAsync(this.onBeginGetUserDelegate, new object[] {
+                        username,
+                        userIsOnline}, this.onEndGetUserDelegate, this.onGetUserCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap.BeginGetRequiresQuestionAndAnswerWithLogin(string loginAsUser, string loginPassword, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetRequiresQuestionAndAnswerWithLogin(loginAsUser, loginPassword, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        bool CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap.EndGetRequiresQuestionAndAnswerWithLogin(System.IAsyncResult result) {
+            return base.Channel.EndGetRequiresQuestionAndAnswerWithLogin(result);
+        }
+        
+        private System.IAsyncResult OnBeginGetRequiresQuestionAndAnswerWithLogin(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string loginAsUser = ((string)(inValues[0]));
+            string loginPassword = ((string)(inValues[1]));
+            return ((CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap)(this)).BeginGetRequiresQuestionAndAnswerWithLogin(loginAsUser, loginPassword, callback, asyncState);
+        }
+        
+        private object[] OnEndGetRequiresQuestionAndAnswerWithLogin(System.IAsyncResult result) {
+            bool retVal = ((CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap)(this)).EndGetRequiresQuestionAndAnswerWithLogin(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnGetRequiresQuestionAndAnswerWithLoginCompleted(object state) {
+            if ((this.GetRequiresQuestionAndAnswerWithLoginCompleted != null)) {
+                System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs)(state));
+                this.GetRequiresQuestionAndAnswerWithLoginCompleted(this, new CYROLIO.Mobile.iMISMembershipService.GetRequiresQuestionAndAnswerWithLoginCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void GetRequiresQuestionAndAnswerWithLoginAsync(string loginAsUser, string loginPassword) {
+            this.GetRequiresQuestionAndAnswerWithLoginAsync(loginAsUser, loginPassword, null);
+        }
+        
+        public void GetRequiresQuestionAndAnswerWithLoginAsync(string loginAsUser, string loginPassword, object userState) {
+            if ((this.onBeginGetRequiresQuestionAndAnswerWithLoginDelegate == null)) {
+                this.onBeginGetRequiresQuestionAndAnswerWithLoginDelegate = new System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.BeginOperationDelegate(this.OnBeginGetRequiresQuestionAndAnswerWithLogin);
+            }
+            if ((this.onEndGetRequiresQuestionAndAnswerWithLoginDelegate == null)) {
+                this.onEndGetRequiresQuestionAndAnswerWithLoginDelegate = new System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.EndOperationDelegate(this.OnEndGetRequiresQuestionAndAnswerWithLogin);
+            }
+            if ((this.onGetRequiresQuestionAndAnswerWithLoginCompletedDelegate == null)) {
+                this.onGetRequiresQuestionAndAnswerWithLoginCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetRequiresQuestionAndAnswerWithLoginCompleted);
+            }
+            base.InvokeAsync(this.onBeginGetRequiresQuestionAndAnswerWithLoginDelegate, new object[] {
+                        loginAsUser,
+                        loginPassword}, this.onEndGetRequiresQuestionAndAnswerWithLoginDelegate, this.onGetRequiresQuestionAndAnswerWithLoginCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap.BeginGetRequiresQuestionAndAnswer(System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetRequiresQuestionAndAnswer(callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        bool CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap.EndGetRequiresQuestionAndAnswer(System.IAsyncResult result) {
+            return base.Channel.EndGetRequiresQuestionAndAnswer(result);
+        }
+        
+        private System.IAsyncResult OnBeginGetRequiresQuestionAndAnswer(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            return ((CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap)(this)).BeginGetRequiresQuestionAndAnswer(callback, asyncState);
+        }
+        
+        private object[] OnEndGetRequiresQuestionAndAnswer(System.IAsyncResult result) {
+            bool retVal = ((CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap)(this)).EndGetRequiresQuestionAndAnswer(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnGetRequiresQuestionAndAnswerCompleted(object state) {
+            if ((this.GetRequiresQuestionAndAnswerCompleted != null)) {
+                System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs)(state));
+                this.GetRequiresQuestionAndAnswerCompleted(this, new CYROLIO.Mobile.iMISMembershipService.GetRequiresQuestionAndAnswerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void GetRequiresQuestionAndAnswerAsync() {
+            this.GetRequiresQuestionAndAnswerAsync(null);
+        }
+        
+        public void GetRequiresQuestionAndAnswerAsync(object userState) {
+            if ((this.onBeginGetRequiresQuestionAndAnswerDelegate == null)) {
+                this.onBeginGetRequiresQuestionAndAnswerDelegate = new System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.BeginOperationDelegate(this.OnBeginGetRequiresQuestionAndAnswer);
+            }
+            if ((this.onEndGetRequiresQuestionAndAnswerDelegate == null)) {
+                this.onEndGetRequiresQuestionAndAnswerDelegate = new System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.EndOperationDelegate(this.OnEndGetRequiresQuestionAndAnswer);
+            }
+            if ((this.onGetRequiresQuestionAndAnswerCompletedDelegate == null)) {
+                this.onGetRequiresQuestionAndAnswerCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetRequiresQuestionAndAnswerCompleted);
+            }
+            base.InvokeAsync(this.onBeginGetRequiresQuestionAndAnswerDelegate, null, this.onEndGetRequiresQuestionAndAnswerDelegate, this.onGetRequiresQuestionAndAnswerCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap.BeginChangePasswordQuestionAndAnswerWithLogin(string password, string newPasswordQuestion, string newPasswordAnswer, string loginAsUser, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginChangePasswordQuestionAndAnswerWithLogin(password, newPasswordQuestion, newPasswordAnswer, loginAsUser, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        bool CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap.EndChangePasswordQuestionAndAnswerWithLogin(System.IAsyncResult result) {
+            return base.Channel.EndChangePasswordQuestionAndAnswerWithLogin(result);
+        }
+        
+        private System.IAsyncResult OnBeginChangePasswordQuestionAndAnswerWithLogin(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string password = ((string)(inValues[0]));
+            string newPasswordQuestion = ((string)(inValues[1]));
+            string newPasswordAnswer = ((string)(inValues[2]));
+            string loginAsUser = ((string)(inValues[3]));
+            return ((CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap)(this)).BeginChangePasswordQuestionAndAnswerWithLogin(password, newPasswordQuestion, newPasswordAnswer, loginAsUser, callback, asyncState);
+        }
+        
+        private object[] OnEndChangePasswordQuestionAndAnswerWithLogin(System.IAsyncResult result) {
+            bool retVal = ((CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap)(this)).EndChangePasswordQuestionAndAnswerWithLogin(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnChangePasswordQuestionAndAnswerWithLoginCompleted(object state) {
+            if ((this.ChangePasswordQuestionAndAnswerWithLoginCompleted != null)) {
+                System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs)(state));
+                this.ChangePasswordQuestionAndAnswerWithLoginCompleted(this, new CYROLIO.Mobile.iMISMembershipService.ChangePasswordQuestionAndAnswerWithLoginCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void ChangePasswordQuestionAndAnswerWithLoginAsync(string password, string newPasswordQuestion, string newPasswordAnswer, string loginAsUser) {
+            this.ChangePasswordQuestionAndAnswerWithLoginAsync(password, newPasswordQuestion, newPasswordAnswer, loginAsUser, null);
+        }
+        
+        public void ChangePasswordQuestionAndAnswerWithLoginAsync(string password, string newPasswordQuestion, string newPasswordAnswer, string loginAsUser, object userState) {
+            if ((this.onBeginChangePasswordQuestionAndAnswerWithLoginDelegate == null)) {
+                this.onBeginChangePasswordQuestionAndAnswerWithLoginDelegate = new System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.BeginOperationDelegate(this.OnBeginChangePasswordQuestionAndAnswerWithLogin);
+            }
+            if ((this.onEndChangePasswordQuestionAndAnswerWithLoginDelegate == null)) {
+                this.onEndChangePasswordQuestionAndAnswerWithLoginDelegate = new System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.EndOperationDelegate(this.OnEndChangePasswordQuestionAndAnswerWithLogin);
+            }
+            if ((this.onChangePasswordQuestionAndAnswerWithLoginCompletedDelegate == null)) {
+                this.onChangePasswordQuestionAndAnswerWithLoginCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnChangePasswordQuestionAndAnswerWithLoginCompleted);
+            }
+            base.InvokeAsync(this.onBeginChangePasswordQuestionAndAnswerWithLoginDelegate, new object[] {
+                        password,
+                        newPasswordQuestion,
+                        newPasswordAnswer,
+                        loginAsUser}, this.onEndChangePasswordQuestionAndAnswerWithLoginDelegate, this.onChangePasswordQuestionAndAnswerWithLoginCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap.BeginChangePasswordQuestionAndAnswer(string password, string newPasswordQuestion, string newPasswordAnswer, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginChangePasswordQuestionAndAnswer(password, newPasswordQuestion, newPasswordAnswer, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        bool CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap.EndChangePasswordQuestionAndAnswer(System.IAsyncResult result) {
+            return base.Channel.EndChangePasswordQuestionAndAnswer(result);
+        }
+        
+        private System.IAsyncResult OnBeginChangePasswordQuestionAndAnswer(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string password = ((string)(inValues[0]));
+            string newPasswordQuestion = ((string)(inValues[1]));
+            string newPasswordAnswer = ((string)(inValues[2]));
+            return ((CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap)(this)).BeginChangePasswordQuestionAndAnswer(password, newPasswordQuestion, newPasswordAnswer, callback, asyncState);
+        }
+        
+        private object[] OnEndChangePasswordQuestionAndAnswer(System.IAsyncResult result) {
+            bool retVal = ((CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap)(this)).EndChangePasswordQuestionAndAnswer(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnChangePasswordQuestionAndAnswerCompleted(object state) {
+            if ((this.ChangePasswordQuestionAndAnswerCompleted != null)) {
+                System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs)(state));
+                this.ChangePasswordQuestionAndAnswerCompleted(this, new CYROLIO.Mobile.iMISMembershipService.ChangePasswordQuestionAndAnswerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void ChangePasswordQuestionAndAnswerAsync(string password, string newPasswordQuestion, string newPasswordAnswer) {
+            this.ChangePasswordQuestionAndAnswerAsync(password, newPasswordQuestion, newPasswordAnswer, null);
+        }
+        
+        public void ChangePasswordQuestionAndAnswerAsync(string password, string newPasswordQuestion, string newPasswordAnswer, object userState) {
+            if ((this.onBeginChangePasswordQuestionAndAnswerDelegate == null)) {
+                this.onBeginChangePasswordQuestionAndAnswerDelegate = new System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.BeginOperationDelegate(this.OnBeginChangePasswordQuestionAndAnswer);
+            }
+            if ((this.onEndChangePasswordQuestionAndAnswerDelegate == null)) {
+                this.onEndChangePasswordQuestionAndAnswerDelegate = new System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.EndOperationDelegate(this.OnEndChangePasswordQuestionAndAnswer);
+            }
+            if ((this.onChangePasswordQuestionAndAnswerCompletedDelegate == null)) {
+                this.onChangePasswordQuestionAndAnswerCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnChangePasswordQuestionAndAnswerCompleted);
+            }
+            base.InvokeAsync(this.onBeginChangePasswordQuestionAndAnswerDelegate, new object[] {
+                        password,
+                        newPasswordQuestion,
+                        newPasswordAnswer}, this.onEndChangePasswordQuestionAndAnswerDelegate, this.onChangePasswordQuestionAndAnswerCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap.BeginUnlockUserWithLogin(string username, string loginAsUser, string loginPassword, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginUnlockUserWithLogin(username, loginAsUser, loginPassword, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        bool CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap.EndUnlockUserWithLogin(System.IAsyncResult result) {
+            return base.Channel.EndUnlockUserWithLogin(result);
+        }
+        
+        private System.IAsyncResult OnBeginUnlockUserWithLogin(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            string loginAsUser = ((string)(inValues[1]));
+            string loginPassword = ((string)(inValues[2]));
+            return ((CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap)(this)).BeginUnlockUserWithLogin(username, loginAsUser, loginPassword, callback, asyncState);
+        }
+        
+        private object[] OnEndUnlockUserWithLogin(System.IAsyncResult result) {
+            bool retVal = ((CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap)(this)).EndUnlockUserWithLogin(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnUnlockUserWithLoginCompleted(object state) {
+            if ((this.UnlockUserWithLoginCompleted != null)) {
+                System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs)(state));
+                this.UnlockUserWithLoginCompleted(this, new CYROLIO.Mobile.iMISMembershipService.UnlockUserWithLoginCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void UnlockUserWithLoginAsync(string username, string loginAsUser, string loginPassword) {
+            this.UnlockUserWithLoginAsync(username, loginAsUser, loginPassword, null);
+        }
+        
+        public void UnlockUserWithLoginAsync(string username, string loginAsUser, string loginPassword, object userState) {
+            if ((this.onBeginUnlockUserWithLoginDelegate == null)) {
+                this.onBeginUnlockUserWithLoginDelegate = new System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.BeginOperationDelegate(this.OnBeginUnlockUserWithLogin);
+            }
+            if ((this.onEndUnlockUserWithLoginDelegate == null)) {
+                this.onEndUnlockUserWithLoginDelegate = new System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.EndOperationDelegate(this.OnEndUnlockUserWithLogin);
+            }
+            if ((this.onUnlockUserWithLoginCompletedDelegate == null)) {
+                this.onUnlockUserWithLoginCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUnlockUserWithLoginCompleted);
+            }
+            base.InvokeAsync(this.onBeginUnlockUserWithLoginDelegate, new object[] {
+                        username,
+                        loginAsUser,
+                        loginPassword}, this.onEndUnlockUserWithLoginDelegate, this.onUnlockUserWithLoginCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap.BeginUnlockUser(string username, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginUnlockUser(username, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        bool CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap.EndUnlockUser(System.IAsyncResult result) {
+            return base.Channel.EndUnlockUser(result);
+        }
+        
+        private System.IAsyncResult OnBeginUnlockUser(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            return ((CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap)(this)).BeginUnlockUser(username, callback, asyncState);
+        }
+        
+        private object[] OnEndUnlockUser(System.IAsyncResult result) {
+            bool retVal = ((CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap)(this)).EndUnlockUser(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnUnlockUserCompleted(object state) {
+            if ((this.UnlockUserCompleted != null)) {
+                System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs)(state));
+                this.UnlockUserCompleted(this, new CYROLIO.Mobile.iMISMembershipService.UnlockUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void UnlockUserAsync(string username) {
+            this.UnlockUserAsync(username, null);
+        }
+        
+        public void UnlockUserAsync(string username, object userState) {
+            if ((this.onBeginUnlockUserDelegate == null)) {
+                this.onBeginUnlockUserDelegate = new System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.BeginOperationDelegate(this.OnBeginUnlockUser);
+            }
+            if ((this.onEndUnlockUserDelegate == null)) {
+                this.onEndUnlockUserDelegate = new System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.EndOperationDelegate(this.OnEndUnlockUser);
+            }
+            if ((this.onUnlockUserCompletedDelegate == null)) {
+                this.onUnlockUserCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUnlockUserCompleted);
+            }
+            base.InvokeAsync(this.onBeginUnlockUserDelegate, new object[] {
+                        username}, this.onEndUnlockUserDelegate, this.onUnlockUserCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap.BeginResetPassword(string username, string passwordAnswer, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginResetPassword(username, passwordAnswer, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        void CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap.EndResetPassword(System.IAsyncResult result) {
+            base.Channel.EndResetPassword(result);
+        }
+        
+        private System.IAsyncResult OnBeginResetPassword(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            string passwordAnswer = ((string)(inValues[1]));
+            return ((CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap)(this)).BeginResetPassword(username, passwordAnswer, callback, asyncState);
+        }
+        
+        private object[] OnEndResetPassword(System.IAsyncResult result) {
+            ((CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap)(this)).EndResetPassword(result);
+            return null;
+        }
+        
+        private void OnResetPasswordCompleted(object state) {
+            if ((this.ResetPasswordCompleted != null)) {
+                System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs)(state));
+                this.ResetPasswordCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void ResetPasswordAsync(string username, string passwordAnswer) {
+            this.ResetPasswordAsync(username, passwordAnswer, null);
+        }
+        
+        public void ResetPasswordAsync(string username, string passwordAnswer, object userState) {
+            if ((this.onBeginResetPasswordDelegate == null)) {
+                this.onBeginResetPasswordDelegate = new System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.BeginOperationDelegate(this.OnBeginResetPassword);
+            }
+            if ((this.onEndResetPasswordDelegate == null)) {
+                this.onEndResetPasswordDelegate = new System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.EndOperationDelegate(this.OnEndResetPassword);
+            }
+            if ((this.onResetPasswordCompletedDelegate == null)) {
+                this.onResetPasswordCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnResetPasswordCompleted);
+            }
+            base.InvokeAsync(this.onBeginResetPasswordDelegate, new object[] {
+                        username,
+                        passwordAnswer}, this.onEndResetPasswordDelegate, this.onResetPasswordCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap.BeginRequestLogonRecover(string username, string emailAddress, string subject, string loginUrl, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginRequestLogonRecover(username, emailAddress, subject, loginUrl, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        void CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap.EndRequestLogonRecover(System.IAsyncResult result) {
+            base.Channel.EndRequestLogonRecover(result);
+        }
+        
+        private System.IAsyncResult OnBeginRequestLogonRecover(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            string emailAddress = ((string)(inValues[1]));
+            string subject = ((string)(inValues[2]));
+            string loginUrl = ((string)(inValues[3]));
+            return ((CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap)(this)).BeginRequestLogonRecover(username, emailAddress, subject, loginUrl, callback, asyncState);
+        }
+        
+        private object[] OnEndRequestLogonRecover(System.IAsyncResult result) {
+            ((CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap)(this)).EndRequestLogonRecover(result);
+            return null;
+        }
+        
+        private void OnRequestLogonRecoverCompleted(object state) {
+            if ((this.RequestLogonRecoverCompleted != null)) {
+                System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs)(state));
+                this.RequestLogonRecoverCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void RequestLogonRecoverAsync(string username, string emailAddress, string subject, string loginUrl) {
+            this.RequestLogonRecoverAsync(username, emailAddress, subject, loginUrl, null);
+        }
+        
+        public void RequestLogonRecoverAsync(string username, string emailAddress, string subject, string loginUrl, object userState) {
+            if ((this.onBeginRequestLogonRecoverDelegate == null)) {
+                this.onBeginRequestLogonRecoverDelegate = new System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.BeginOperationDelegate(this.OnBeginRequestLogonRecover);
+            }
+            if ((this.onEndRequestLogonRecoverDelegate == null)) {
+                this.onEndRequestLogonRecoverDelegate = new System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.EndOperationDelegate(this.OnEndRequestLogonRecover);
+            }
+            if ((this.onRequestLogonRecoverCompletedDelegate == null)) {
+                this.onRequestLogonRecoverCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnRequestLogonRecoverCompleted);
+            }
+            base.InvokeAsync(this.onBeginRequestLogonRecoverDelegate, new object[] {
+                        username,
+                        emailAddress,
+                        subject,
+                        loginUrl}, this.onEndRequestLogonRecoverDelegate, this.onRequestLogonRecoverCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap.BeginRequestPasswordReset(string username, string emailAddress, string subject, string loginUrl, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginRequestPasswordReset(username, emailAddress, subject, loginUrl, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        void CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap.EndRequestPasswordReset(System.IAsyncResult result) {
+            base.Channel.EndRequestPasswordReset(result);
+        }
+        
+        private System.IAsyncResult OnBeginRequestPasswordReset(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            string emailAddress = ((string)(inValues[1]));
+            string subject = ((string)(inValues[2]));
+            string loginUrl = ((string)(inValues[3]));
+            return ((CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap)(this)).BeginRequestPasswordReset(username, emailAddress, subject, loginUrl, callback, asyncState);
+        }
+        
+        private object[] OnEndRequestPasswordReset(System.IAsyncResult result) {
+            ((CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap)(this)).EndRequestPasswordReset(result);
+            return null;
+        }
     }
 }

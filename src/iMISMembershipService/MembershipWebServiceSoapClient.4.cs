@@ -670,5 +670,437 @@ namespace CYROLIO.Mobile.iMISMembershipService {
         System.IAsyncResult MembershipWebServiceSoap.BeginSetUserPasswordWithLogin(string username, string newPassword, string loginAsUser, string loginPassword, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSetUserPasswordWithLogin(username, newPassword, loginAsUser, loginPassword, callback, asyncState);
         }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        bool MembershipWebServiceSoap.EndSetUserPasswordWithLogin(System.IAsyncResult result) {
+            return base.Channel.EndSetUserPasswordWithLogin(result);
+        }
+        
+        private System.IAsyncResult OnBeginSetUserPasswordWithLogin(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            string newPassword = ((string)(inValues[1]));
+            string loginAsUser = ((string)(inValues[2]));
+            string loginPassword = ((string)(inValues[3]));
+            return ((MembershipWebServiceSoap)(this)).BeginSetUserPasswordWithLogin(username, newPassword, loginAsUser, loginPassword, callback, asyncState);
+        }
+        
+        private object[] OnEndSetUserPasswordWithLogin(System.IAsyncResult result) {
+            bool retVal = ((MembershipWebServiceSoap)(this)).EndSetUserPasswordWithLogin(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnSetUserPasswordWithLoginCompleted(object state) {
+            if ((this.SetUserPasswordWithLoginCompleted != null)) {
+                System.ServiceModel.ClientBase<MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs)(state));
+                this.SetUserPasswordWithLoginCompleted(this, new SetUserPasswordWithLoginCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void SetUserPasswordWithLoginAsync(string username, string newPassword, string loginAsUser, string loginPassword) {
+            this.SetUserPasswordWithLoginAsync(username, newPassword, loginAsUser, loginPassword, null);
+        }
+        
+        public void SetUserPasswordWithLoginAsync(string username, string newPassword, string loginAsUser, string loginPassword, object userState) {
+            if ((this.onBeginSetUserPasswordWithLoginDelegate == null)) {
+                this.onBeginSetUserPasswordWithLoginDelegate = new System.ServiceModel.ClientBase<MembershipWebServiceSoap>.BeginOperationDelegate(this.OnBeginSetUserPasswordWithLogin);
+            }
+            if ((this.onEndSetUserPasswordWithLoginDelegate == null)) {
+                this.onEndSetUserPasswordWithLoginDelegate = new System.ServiceModel.ClientBase<MembershipWebServiceSoap>.EndOperationDelegate(this.OnEndSetUserPasswordWithLogin);
+            }
+            if ((this.onSetUserPasswordWithLoginCompletedDelegate == null)) {
+                this.onSetUserPasswordWithLoginCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSetUserPasswordWithLoginCompleted);
+            }
+            base.InvokeAsync(this.onBeginSetUserPasswordWithLoginDelegate, new object[] {
+                        username,
+                        newPassword,
+                        loginAsUser,
+                        loginPassword}, this.onEndSetUserPasswordWithLoginDelegate, this.onSetUserPasswordWithLoginCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult MembershipWebServiceSoap.BeginSetUserPassword(string username, string newPassword, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginSetUserPassword(username, newPassword, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        bool MembershipWebServiceSoap.EndSetUserPassword(System.IAsyncResult result) {
+            return base.Channel.EndSetUserPassword(result);
+        }
+        
+        private System.IAsyncResult OnBeginSetUserPassword(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            string newPassword = ((string)(inValues[1]));
+            return ((MembershipWebServiceSoap)(this)).BeginSetUserPassword(username, newPassword, callback, asyncState);
+        }
+        
+        private object[] OnEndSetUserPassword(System.IAsyncResult result) {
+            bool retVal = ((MembershipWebServiceSoap)(this)).EndSetUserPassword(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnSetUserPasswordCompleted(object state) {
+            if ((this.SetUserPasswordCompleted != null)) {
+                System.ServiceModel.ClientBase<MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs)(state));
+                this.SetUserPasswordCompleted(this, new SetUserPasswordCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void SetUserPasswordAsync(string username, string newPassword) {
+            this.SetUserPasswordAsync(username, newPassword, null);
+        }
+        
+        public void SetUserPasswordAsync(string username, string newPassword, object userState) {
+            if ((this.onBeginSetUserPasswordDelegate == null)) {
+                this.onBeginSetUserPasswordDelegate = new System.ServiceModel.ClientBase<MembershipWebServiceSoap>.BeginOperationDelegate(this.OnBeginSetUserPassword);
+            }
+            if ((this.onEndSetUserPasswordDelegate == null)) {
+                this.onEndSetUserPasswordDelegate = new System.ServiceModel.ClientBase<MembershipWebServiceSoap>.EndOperationDelegate(this.OnEndSetUserPassword);
+            }
+            if ((this.onSetUserPasswordCompletedDelegate == null)) {
+                this.onSetUserPasswordCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSetUserPasswordCompleted);
+            }
+            base.InvokeAsync(this.onBeginSetUserPasswordDelegate, new object[] {
+                        username,
+                        newPassword}, this.onEndSetUserPasswordDelegate, this.onSetUserPasswordCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult MembershipWebServiceSoap.BeginSetUserPassword2(string username, string newPassword, bool sendEmail, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginSetUserPassword2(username, newPassword, sendEmail, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        bool MembershipWebServiceSoap.EndSetUserPassword2(System.IAsyncResult result) {
+            return base.Channel.EndSetUserPassword2(result);
+        }
+        
+        private System.IAsyncResult OnBeginSetUserPassword2(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            string newPassword = ((string)(inValues[1]));
+            bool sendEmail = ((bool)(inValues[2]));
+            return ((MembershipWebServiceSoap)(this)).BeginSetUserPassword2(username, newPassword, sendEmail, callback, asyncState);
+        }
+        
+        private object[] OnEndSetUserPassword2(System.IAsyncResult result) {
+            bool retVal = ((MembershipWebServiceSoap)(this)).EndSetUserPassword2(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnSetUserPassword2Completed(object state) {
+            if ((this.SetUserPassword2Completed != null)) {
+                System.ServiceModel.ClientBase<MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs)(state));
+                this.SetUserPassword2Completed(this, new SetUserPassword2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void SetUserPassword2Async(string username, string newPassword, bool sendEmail) {
+            this.SetUserPassword2Async(username, newPassword, sendEmail, null);
+        }
+        
+        public void SetUserPassword2Async(string username, string newPassword, bool sendEmail, object userState) {
+            if ((this.onBeginSetUserPassword2Delegate == null)) {
+                this.onBeginSetUserPassword2Delegate = new System.ServiceModel.ClientBase<MembershipWebServiceSoap>.BeginOperationDelegate(this.OnBeginSetUserPassword2);
+            }
+            if ((this.onEndSetUserPassword2Delegate == null)) {
+                this.onEndSetUserPassword2Delegate = new System.ServiceModel.ClientBase<MembershipWebServiceSoap>.EndOperationDelegate(this.OnEndSetUserPassword2);
+            }
+            if ((this.onSetUserPassword2CompletedDelegate == null)) {
+                this.onSetUserPassword2CompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSetUserPassword2Completed);
+            }
+            base.InvokeAsync(this.onBeginSetUserPassword2Delegate, new object[] {
+                        username,
+                        newPassword,
+                        sendEmail}, this.onEndSetUserPassword2Delegate, this.onSetUserPassword2CompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult MembershipWebServiceSoap.BeginUpdateUserWithLogin(WebServiceProxyableMembershipUser wsmu, string loginAsUser, string loginPassword, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginUpdateUserWithLogin(wsmu, loginAsUser, loginPassword, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        void MembershipWebServiceSoap.EndUpdateUserWithLogin(System.IAsyncResult result) {
+            base.Channel.EndUpdateUserWithLogin(result);
+        }
+        
+        private System.IAsyncResult OnBeginUpdateUserWithLogin(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            WebServiceProxyableMembershipUser wsmu = ((WebServiceProxyableMembershipUser)(inValues[0]));
+            string loginAsUser = ((string)(inValues[1]));
+            string loginPassword = ((string)(inValues[2]));
+            return ((MembershipWebServiceSoap)(this)).BeginUpdateUserWithLogin(wsmu, loginAsUser, loginPassword, callback, asyncState);
+        }
+        
+        private object[] OnEndUpdateUserWithLogin(System.IAsyncResult result) {
+            ((MembershipWebServiceSoap)(this)).EndUpdateUserWithLogin(result);
+            return null;
+        }
+        
+        private void OnUpdateUserWithLoginCompleted(object state) {
+            if ((this.UpdateUserWithLoginCompleted != null)) {
+                System.ServiceModel.ClientBase<MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs)(state));
+                this.UpdateUserWithLoginCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void UpdateUserWithLoginAsync(WebServiceProxyableMembershipUser wsmu, string loginAsUser, string loginPassword) {
+            this.UpdateUserWithLoginAsync(wsmu, loginAsUser, loginPassword, null);
+        }
+        
+        public void UpdateUserWithLoginAsync(WebServiceProxyableMembershipUser wsmu, string loginAsUser, string loginPassword, object userState) {
+            if ((this.onBeginUpdateUserWithLoginDelegate == null)) {
+                this.onBeginUpdateUserWithLoginDelegate = new System.ServiceModel.ClientBase<MembershipWebServiceSoap>.BeginOperationDelegate(this.OnBeginUpdateUserWithLogin);
+            }
+            if ((this.onEndUpdateUserWithLoginDelegate == null)) {
+                this.onEndUpdateUserWithLoginDelegate = new System.ServiceModel.ClientBase<MembershipWebServiceSoap>.EndOperationDelegate(this.OnEndUpdateUserWithLogin);
+            }
+            if ((this.onUpdateUserWithLoginCompletedDelegate == null)) {
+                this.onUpdateUserWithLoginCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUpdateUserWithLoginCompleted);
+            }
+            base.InvokeAsync(this.onBeginUpdateUserWithLoginDelegate, new object[] {
+                        wsmu,
+                        loginAsUser,
+                        loginPassword}, this.onEndUpdateUserWithLoginDelegate, this.onUpdateUserWithLoginCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult MembershipWebServiceSoap.BeginUpdateUser(WebServiceProxyableMembershipUser wsmu, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginUpdateUser(wsmu, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        void MembershipWebServiceSoap.EndUpdateUser(System.IAsyncResult result) {
+            base.Channel.EndUpdateUser(result);
+        }
+        
+        private System.IAsyncResult OnBeginUpdateUser(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            WebServiceProxyableMembershipUser wsmu = ((WebServiceProxyableMembershipUser)(inValues[0]));
+            return ((MembershipWebServiceSoap)(this)).BeginUpdateUser(wsmu, callback, asyncState);
+        }
+        
+        private object[] OnEndUpdateUser(System.IAsyncResult result) {
+            ((MembershipWebServiceSoap)(this)).EndUpdateUser(result);
+            return null;
+        }
+        
+        private void OnUpdateUserCompleted(object state) {
+            if ((this.UpdateUserCompleted != null)) {
+                System.ServiceModel.ClientBase<MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs)(state));
+                this.UpdateUserCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void UpdateUserAsync(WebServiceProxyableMembershipUser wsmu) {
+            this.UpdateUserAsync(wsmu, null);
+        }
+        
+        public void UpdateUserAsync(WebServiceProxyableMembershipUser wsmu, object userState) {
+            if ((this.onBeginUpdateUserDelegate == null)) {
+                this.onBeginUpdateUserDelegate = new System.ServiceModel.ClientBase<MembershipWebServiceSoap>.BeginOperationDelegate(this.OnBeginUpdateUser);
+            }
+            if ((this.onEndUpdateUserDelegate == null)) {
+                this.onEndUpdateUserDelegate = new System.ServiceModel.ClientBase<MembershipWebServiceSoap>.EndOperationDelegate(this.OnEndUpdateUser);
+            }
+            if ((this.onUpdateUserCompletedDelegate == null)) {
+                this.onUpdateUserCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUpdateUserCompleted);
+            }
+            base.InvokeAsync(this.onBeginUpdateUserDelegate, new object[] {
+                        wsmu}, this.onEndUpdateUserDelegate, this.onUpdateUserCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult MembershipWebServiceSoap.BeginFindUsersByNameWithLogin(FindUsersByNameWithLoginRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginFindUsersByNameWithLogin(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        FindUsersByNameWithLoginResponse MembershipWebServiceSoap.EndFindUsersByNameWithLogin(System.IAsyncResult result) {
+            return base.Channel.EndFindUsersByNameWithLogin(result);
+        }
+        
+        private System.IAsyncResult OnBeginFindUsersByNameWithLogin(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string usernameToMatch = ((string)(inValues[0]));
+            int pageIndex = ((int)(inValues[1]));
+            int pageSize = ((int)(inValues[2]));
+            string loginAsUser = ((string)(inValues[3]));
+            string loginPassword = ((string)(inValues[4]));
+            return ((MembershipWebServiceSoap)(this)).BeginFindUsersByNameWithLogin(new FindUsersByNameWithLoginRequest(usernameToMatch, pageIndex, pageSize, loginAsUser, loginPassword), callback, asyncState);
+        }
+        
+        private object[] OnEndFindUsersByNameWithLogin(System.IAsyncResult result) {
+            FindUsersByNameWithLoginResponse retVal = ((MembershipWebServiceSoap)(this)).EndFindUsersByNameWithLogin(result);
+            return new object[] {
+                    retVal.totalRecords,
+                    retVal.FindUsersByNameWithLoginResult};
+        }
+        
+        private void OnFindUsersByNameWithLoginCompleted(object state) {
+            if ((this.FindUsersByNameWithLoginCompleted != null)) {
+                System.ServiceModel.ClientBase<MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs)(state));
+                this.FindUsersByNameWithLoginCompleted(this, new FindUsersByNameWithLoginCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void FindUsersByNameWithLoginAsync(string usernameToMatch, int pageIndex, int pageSize, string loginAsUser, string loginPassword) {
+            this.FindUsersByNameWithLoginAsync(usernameToMatch, pageIndex, pageSize, loginAsUser, loginPassword, null);
+        }
+        
+        public void FindUsersByNameWithLoginAsync(string usernameToMatch, int pageIndex, int pageSize, string loginAsUser, string loginPassword, object userState) {
+            if ((this.onBeginFindUsersByNameWithLoginDelegate == null)) {
+                this.onBeginFindUsersByNameWithLoginDelegate = new System.ServiceModel.ClientBase<MembershipWebServiceSoap>.BeginOperationDelegate(this.OnBeginFindUsersByNameWithLogin);
+            }
+            if ((this.onEndFindUsersByNameWithLoginDelegate == null)) {
+                this.onEndFindUsersByNameWithLoginDelegate = new System.ServiceModel.ClientBase<MembershipWebServiceSoap>.EndOperationDelegate(this.OnEndFindUsersByNameWithLogin);
+            }
+            if ((this.onFindUsersByNameWithLoginCompletedDelegate == null)) {
+                this.onFindUsersByNameWithLoginCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnFindUsersByNameWithLoginCompleted);
+            }
+            base.InvokeAsync(this.onBeginFindUsersByNameWithLoginDelegate, new object[] {
+                        usernameToMatch,
+                        pageIndex,
+                        pageSize,
+                        loginAsUser,
+                        loginPassword}, this.onEndFindUsersByNameWithLoginDelegate, this.onFindUsersByNameWithLoginCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult MembershipWebServiceSoap.BeginFindUsersByName(FindUsersByNameRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginFindUsersByName(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        FindUsersByNameResponse MembershipWebServiceSoap.EndFindUsersByName(System.IAsyncResult result) {
+            return base.Channel.EndFindUsersByName(result);
+        }
+        
+        private System.IAsyncResult OnBeginFindUsersByName(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string usernameToMatch = ((string)(inValues[0]));
+            int pageIndex = ((int)(inValues[1]));
+            int pageSize = ((int)(inValues[2]));
+            return ((MembershipWebServiceSoap)(this)).BeginFindUsersByName(new FindUsersByNameRequest(usernameToMatch, pageIndex, pageSize), callback, asyncState);
+        }
+        
+        private object[] OnEndFindUsersByName(System.IAsyncResult result) {
+            FindUsersByNameResponse retVal = ((MembershipWebServiceSoap)(this)).EndFindUsersByName(result);
+            return new object[] {
+                    retVal.totalRecords,
+                    retVal.FindUsersByNameResult};
+        }
+        
+        private void OnFindUsersByNameCompleted(object state) {
+            if ((this.FindUsersByNameCompleted != null)) {
+                System.ServiceModel.ClientBase<MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs)(state));
+                this.FindUsersByNameCompleted(this, new FindUsersByNameCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void FindUsersByNameAsync(string usernameToMatch, int pageIndex, int pageSize) {
+            this.FindUsersByNameAsync(usernameToMatch, pageIndex, pageSize, null);
+        }
+        
+        public void FindUsersByNameAsync(string usernameToMatch, int pageIndex, int pageSize, object userState) {
+            if ((this.onBeginFindUsersByNameDelegate == null)) {
+                this.onBeginFindUsersByNameDelegate = new System.ServiceModel.ClientBase<MembershipWebServiceSoap>.BeginOperationDelegate(this.OnBeginFindUsersByName);
+            }
+            if ((this.onEndFindUsersByNameDelegate == null)) {
+                this.onEndFindUsersByNameDelegate = new System.ServiceModel.ClientBase<MembershipWebServiceSoap>.EndOperationDelegate(this.OnEndFindUsersByName);
+            }
+            if ((this.onFindUsersByNameCompletedDelegate == null)) {
+                this.onFindUsersByNameCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnFindUsersByNameCompleted);
+            }
+            base.InvokeAsync(this.onBeginFindUsersByNameDelegate, new object[] {
+                        usernameToMatch,
+                        pageIndex,
+                        pageSize}, this.onEndFindUsersByNameDelegate, this.onFindUsersByNameCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult MembershipWebServiceSoap.BeginGetAllUsersWithLogin(GetAllUsersWithLoginRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetAllUsersWithLogin(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        GetAllUsersWithLoginResponse MembershipWebServiceSoap.EndGetAllUsersWithLogin(System.IAsyncResult result) {
+            return base.Channel.EndGetAllUsersWithLogin(result);
+        }
+        
+        private System.IAsyncResult OnBeginGetAllUsersWithLogin(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            int pageIndex = ((int)(inValues[0]));
+            int pageSize = ((int)(inValues[1]));
+            string loginAsUser = ((string)(inValues[2]));
+            string loginPassword = ((string)(inValues[3]));
+            return ((MembershipWebServiceSoap)(this)).BeginGetAllUsersWithLogin(new GetAllUsersWithLoginRequest(pageIndex, pageSize, loginAsUser, loginPassword), callback, asyncState);
+        }
+        
+        private object[] OnEndGetAllUsersWithLogin(System.IAsyncResult result) {
+            GetAllUsersWithLoginResponse retVal = ((MembershipWebServiceSoap)(this)).EndGetAllUsersWithLogin(result);
+            return new object[] {
+                    retVal.totalRecords,
+                    retVal.GetAllUsersWithLoginResult};
+        }
+        
+        private void OnGetAllUsersWithLoginCompleted(object state) {
+            if ((this.GetAllUsersWithLoginCompleted != null)) {
+                System.ServiceModel.ClientBase<MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs)(state));
+                this.GetAllUsersWithLoginCompleted(this, new GetAllUsersWithLoginCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void GetAllUsersWithLoginAsync(int pageIndex, int pageSize, string loginAsUser, string loginPassword) {
+            this.GetAllUsersWithLoginAsync(pageIndex, pageSize, loginAsUser, loginPassword, null);
+        }
+        
+        public void GetAllUsersWithLoginAsync(int pageIndex, int pageSize, string loginAsUser, string loginPassword, object userState) {
+            if ((this.onBeginGetAllUsersWithLoginDelegate == null)) {
+                this.onBeginGetAllUsersWithLoginDelegate = new System.ServiceModel.ClientBase<MembershipWebServiceSoap>.BeginOperationDelegate(this.OnBeginGetAllUsersWithLogin);
+            }
+            if ((this.onEndGetAllUsersWithLoginDelegate == null)) {
+                this.onEndGetAllUsersWithLoginDelegate = new System.ServiceModel.ClientBase<MembershipWebServiceSoap>.EndOperationDelegate(this.OnEndGetAllUsersWithLogin);
+            }
+            if ((this.onGetAllUsersWithLoginCompletedDelegate == null)) {
+                this.onGetAllUsersWithLoginCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetAllUsersWithLoginCompleted);
+            }
+            base.InvokeAsync(this.onBeginGetAllUsersWithLoginDelegate, new object[] {
+                        pageIndex,
+                        pageSize,
+                        loginAsUser,
+                        loginPassword}, this.onEndGetAllUsersWithLoginDelegate, this.onGetAllUsersWithLoginCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult MembershipWebServiceSoap.BeginGetAllUsers(GetAllUsersRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetAllUsers(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        GetAllUsersResponse MembershipWebServiceSoap.EndGetAllUsers(System.IAsyncResult result) {
+            return base.Channel.EndGetAllUsers(result);
+        }
+        
+        private System.IAsyncResult OnBeginGetAllUsers(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            int pageIndex = ((int)(inValues[0]));
+            int pageSize = ((int)(inValues[1]));
+            return ((MembershipWebServiceSoap)(this)).BeginGetAllUsers(new GetAllUsersRequest(pageIndex, pageSize), callback, asyncState);
+        }
+        
+        private object[] OnEndGetAllUsers(System.IAsyncResult result) {
+            GetAllUsersResponse retVal = ((MembershipWebServiceSoap)(this)).EndGetAllUsers(result);
+            return new object[] {
+                    retVal.totalRecords,
+                    retVal.GetAllUsersResult};
+        }
+        
+        private void OnGetAllUsersCompleted(object state) {
+            if ((this.GetAllUsersCompleted != null)) {
+                System.ServiceModel.ClientBase<MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MembershipWebServiceSoap>.InvokeAsyncCompletedEventArgs)(state));
+                this.GetAllUsersCompleted(this, new GetAllUsersCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void GetAllUsersAsync(int pageIndex, int pageSize) {
+            this.GetAllUsersAsync(pageIndex, pageSize, null);
+        }
     }
 }

@@ -1,8 +1,6 @@
 namespace CYROLIO.Mobile.iMISMembershipService {
 
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class MembershipWebServiceSoapClient : System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>, CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap {
         
         public void GetAllUsersAsync(int pageIndex, int pageSize, object userState) {
@@ -431,7 +429,7 @@ namespace CYROLIO.Mobile.iMISMembershipService {
             return MembershipWebServiceSoapClient.GetEndpointAddress(EndpointConfiguration.MembershipWebServiceSoap);
         }
         
-        private class MembershipWebServiceSoapClientChannel : System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.ChannelBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>, CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap {
+        private partial class MembershipWebServiceSoapClientChannel : System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>.ChannelBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap>, CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap {
             
             public MembershipWebServiceSoapClientChannel(System.ServiceModel.ClientBase<CYROLIO.Mobile.iMISMembershipService.MembershipWebServiceSoap> client) : 
                     base(client) {

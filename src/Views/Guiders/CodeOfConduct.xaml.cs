@@ -1,9 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using CYROLIO.Mobile.Constants;
-using CYROLIO.Mobile.Subscribers;
-using CYROLIO.Mobile.Utils;
 using CYROLIO.Mobile.Entities;
 using CYROLIO.Mobile.Behaviors;
 

@@ -1,5 +1,4 @@
 using CYROLIO.Mobile.Common;
-using CYROLIO.Mobile.Entities.ProvincialSites;
 using CYROLIO.Mobile.ViewModels.Parents;
 using Prism.Navigation;
 using Prism.Services;

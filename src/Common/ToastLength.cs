@@ -1,0 +1,11 @@
+namespace CYROLIO.Mobile.Common
+{
+    /// <summary>
+    /// How long a toast stays on screen.
+    /// </summary>
+    public enum ToastLength
+    {
+        Short,
+        Long
+    }
+}
