@@ -66,6 +66,12 @@ namespace CYROLIO.Mobile.Logger
 
         public virtual void Log(Exception ex, Dictionary<string, string> properties)
         {
+            // AggregateLogger hands errors on with the correlation id alone; the user and server are
+            // added here.
+            if (!properties.ContainsKey("UserInfo"))
+            {
+                AddStandardProperties(properties);
+            }
             Crashes.TrackError(ex, properties);
         }
 
