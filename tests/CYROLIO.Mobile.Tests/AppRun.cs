@@ -60,6 +60,14 @@ namespace CYROLIO.Mobile.Tests
             _server = null;
         }
 
+        /// <summary>A new server knows none of the sessions the old one gave out.</summary>
+        public void RestartServer()
+        {
+            StopServer();
+            _server = ServerStandIn.StandInServer.Create();
+            _server.StartAsync().GetAwaiter().GetResult();
+        }
+
         public void Dispose()
         {
             _server?.StopAsync().GetAwaiter().GetResult();
