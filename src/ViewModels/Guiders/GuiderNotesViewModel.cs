@@ -57,7 +57,6 @@ namespace CYROLIO.Mobile.ViewModels.Guiders
                 {
                     await _memberService.SaveGuiderNotes(Notes, CancellationToken.None);
                 }
-                _notificationService.DisplayToast("Notes saved");
                 await _navigationService.GoBackAsync();
             });
         }
