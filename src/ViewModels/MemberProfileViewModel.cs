@@ -160,9 +160,9 @@ namespace CYROLIO.Mobile.ViewModels
 		/// Loads into the session first, then binds. The busy indicator is cleared before
 		/// GuiderProfile is assigned.
 		/// </summary>
-		public override void OnNavigatingTo(INavigationParameters parameters)
+		public override async void OnNavigatingTo(INavigationParameters parameters)
 		{
-			RunSafe(async () =>
+			await RunSafeAsync(async () =>
 			{
 				using (new BusyHelper(this))
 				{

@@ -449,8 +449,11 @@ namespace Phone
                             : Set(picker, Picker.SelectedIndexProperty, index);
                     });
                 case "back": return Back();
+                case "airplane": // the phone's airplane mode: the connectivity stand-in reports offline while on
+                    Plugin.Connectivity.CrossConnectivity.Implementation.IsConnected = rest != "on";
+                    return "airplane mode " + (rest == "on" ? "on" : "off");
                 case "quit": HasQuit = true; return null;
-                default: return $"unknown command: {command} (tap, type, enter, toggle, pick, back, quit)";
+                default: return $"unknown command: {command} (tap, type, enter, toggle, pick, back, airplane on|off, quit)";
             }
         }
 

@@ -24,7 +24,9 @@ namespace CYROLIO.Mobile.Tests
         {
             using var run = SignedInGuider();
             CrossConnectivity.Implementation.IsConnected = false;
-            Assert.Contains("TOAST: No network connection is available, please check your connection and try again.", run.Do("tap Girl Unit Rosters"));
+            const string toast = "TOAST: No network connection is available, please check your connection and try again.";
+            Assert.Contains(toast, run.Do("tap Girl Unit Rosters"));
+            Assert.Contains(toast, run.Do("tap Account", "tap My Profile"));
             Assert.Empty(run.Screen.Alerts);
         }
 
