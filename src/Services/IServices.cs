@@ -22,47 +22,31 @@ namespace CYROLIO.Mobile.Services
 
     public interface ISessionService
     {
-        IEnumerable<string> BranchList { get; }
         bool IsLoggedIn { get; set; }
-        bool HasValidData { get; }
         GuiderProfile MemberProfile { get; set; }
         List<UnitMember> Girls { get; set; }
         List<Unit> Units { get; set; }
         List<Unit> AvailableUnits { get; set; }
-        List<UnitMember> Rosters { get; set; }
         List<UnitMember> SelectedUnitRoster { get; set; }
         Unit SelectedUnit { get; set; }
         UnitMemberProfile SelectedMember { get; set; }
         CookieCollection AuthCookies { get; set; }
-        string SelectedGirlId { get; set; }
-        string SelectedBranch { get; set; }
-        string GirlBranch { get; set; }
-        UnitMember SelectedGirl { get; set; }
         string LoginToken { get; set; }
-        void ResetSession();
     }
 
     public interface IMemberService
     {
         Task<List<Unit>> GetGuiderUnitsAsync(CancellationToken cancellationToken);
         void SetAvailableUnits(bool showMultiBranchUnits = false, bool showRangerUnits = false, bool showSparkUnits = true, bool showBrownieUnits = true);
-        Task<List<Unit>> GetParentUnitsAsync(CancellationToken cancellationToken);
-        Task<List<UnitMember>> GetGuiderUnitRosterAsync(int unitId, CancellationToken cancellationToken);
-        Task<UnitMemberProfile> GetUnitMemberProfileAsync(string memberId, CancellationToken cancellationToken);
-        Task<GuiderProfile> GetGuiderProfileAsync(CancellationToken cancellationToken);
         Task SaveGuiderProfileAsync(GuiderProfile guiderProfile, CancellationToken cancellationToken);
         Task<GuiderNotes> GetGuiderNotesByMemberNumberAsync(string memberId, CancellationToken cancellationToken);
         Task SaveGuiderNotes(GuiderNotes notes, CancellationToken cancellationToken);
-        Task<List<UnitMember>> GetParentGirlsAsync(CancellationToken cancellationToken);
         Task LoadMemberProfile();
         void LoadGuestProfile();
-        Task LoadUnitRoster();
         Task LoadUnitRoster(Unit unit);
-        Task LoadUnitRoster(string unitId);
         Task LoadMember(string memberId);
         Task<string> GetCodeOfConductAsync(CancellationToken cancellationToken);
         Task<DateTime?> SaveCodeOfConductAttestationAsync(CancellationToken cancellationToken);
-        string GetGirlIdByGirlName(string girlName);
     }
 
     public interface ICustomDataService

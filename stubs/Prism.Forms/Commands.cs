@@ -9,8 +9,6 @@ namespace Prism.Commands
     {
         public event EventHandler CanExecuteChanged;
 
-        public void RaiseCanExecuteChanged() => OnCanExecuteChanged();
-
         protected virtual void OnCanExecuteChanged() => CanExecuteChanged?.Invoke(this, EventArgs.Empty);
 
         protected abstract void Execute(object parameter);

@@ -61,8 +61,6 @@ namespace Prism.Events
             foreach (Action<TPayload> action in GetSubscribers()) action(payload);
         }
 
-        public virtual void Unsubscribe(Action<TPayload> subscriber) => RemoveWhere((_, d) => Equals(d, subscriber));
-
     }
 
     /// <summary>Identifies one subscription; disposing it unsubscribes.</summary>

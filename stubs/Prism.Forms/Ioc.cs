@@ -11,7 +11,6 @@ namespace Prism.Ioc
         IContainerRegistry RegisterSingleton(Type from, Type to);
         IContainerRegistry Register(Type from, Type to);
         IContainerRegistry Register(Type from, Type to, string name);
-        bool IsRegistered(Type type);
     }
 
     public interface IContainerProvider
@@ -44,11 +43,6 @@ namespace Prism.Ioc
 
     public static class IContainerRegistryExtensions
     {
-        public static IContainerRegistry Register<T>(this IContainerRegistry registry) => registry.Register(typeof(T), typeof(T));
-
-        public static IContainerRegistry Register<TFrom, TTo>(this IContainerRegistry registry) where TTo : TFrom
-            => registry.Register(typeof(TFrom), typeof(TTo));
-
         public static IContainerRegistry RegisterSingleton<T>(this IContainerRegistry registry) => registry.RegisterSingleton(typeof(T), typeof(T));
 
         public static IContainerRegistry RegisterSingleton<TFrom, TTo>(this IContainerRegistry registry) where TTo : TFrom
@@ -56,8 +50,6 @@ namespace Prism.Ioc
 
         public static IContainerRegistry RegisterInstance<T>(this IContainerRegistry registry, T instance)
             => registry.RegisterInstance(typeof(T), instance);
-
-        public static bool IsRegistered<T>(this IContainerRegistry registry) => registry.IsRegistered(typeof(T));
 
         /// <summary>Registers the page under name (default: its class name); its view model follows the naming convention.</summary>
         public static IContainerRegistry RegisterForNavigation<TView>(this IContainerRegistry registry, string name = null)
@@ -81,7 +73,5 @@ namespace Prism.Ioc
     public static class IContainerProviderExtensions
     {
         public static T Resolve<T>(this IContainerProvider provider) => (T)provider.Resolve(typeof(T));
-
-        public static T Resolve<T>(this IContainerProvider provider, string name) => (T)provider.Resolve(typeof(T), name);
     }
 }

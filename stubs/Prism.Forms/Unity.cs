@@ -39,8 +39,6 @@ namespace Prism.Unity
             return this;
         }
 
-        public bool IsRegistered(Type type) => Instance.IsRegistered(type);
-
         public object Resolve(Type type) => Instance.Resolve(type, null);
 
         public object Resolve(Type type, string name) => Instance.Resolve(type, name);

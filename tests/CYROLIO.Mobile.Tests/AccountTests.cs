@@ -19,7 +19,7 @@ namespace CYROLIO.Mobile.Tests
         }
 
         static Entities.GuiderProfile ServerProfile(AppRun run) =>
-            run.Resolve<IMemberService>().GetGuiderProfileAsync(CancellationToken.None).GetAwaiter().GetResult();
+            run.Resolve<ICustomDataService>().GetGuiderProfileAsync(CancellationToken.None).GetAwaiter().GetResult();
 
         [Fact]
         public void Account_SignedIn_ShowsTheMemberAndItsButtons()
