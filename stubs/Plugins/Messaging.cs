@@ -10,16 +10,12 @@ namespace Plugin.Messaging
     {
         List<string> To { get; }
         List<string> Bcc { get; }
-        string Subject { get; }
-        string Message { get; }
     }
 
     public class EmailMessage : IEmailMessage
     {
         public List<string> To { get; } = new List<string>();
         public List<string> Bcc { get; } = new List<string>();
-        public string Subject { get; set; }
-        public string Message { get; set; }
         public override string ToString() => $"to: {string.Join(", ", To)} bcc: {string.Join(", ", Bcc)}";
     }
 
@@ -29,8 +25,6 @@ namespace Plugin.Messaging
         public EmailMessageBuilder To(string to) { if (!string.IsNullOrWhiteSpace(to)) _email.To.Add(to); return this; }
         public EmailMessageBuilder Bcc(string bcc) { if (!string.IsNullOrWhiteSpace(bcc)) _email.Bcc.Add(bcc); return this; }
         public EmailMessageBuilder Bcc(IEnumerable<string> bcc) { foreach (var b in bcc ?? Enumerable.Empty<string>()) Bcc(b); return this; }
-        public EmailMessageBuilder Subject(string subject) { _email.Subject = subject; return this; }
-        public EmailMessageBuilder Body(string body) { _email.Message = body; return this; }
         public IEmailMessage Build() => _email;
     }
 
