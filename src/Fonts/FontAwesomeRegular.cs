@@ -37,12 +37,12 @@ namespace CYROLIO.Mobile.Fonts
 
         public static string ParentsMenu
         {
-            get { return "GuidersMenu"; }
+            get { return "ParentsMenu"; }
         }
 
         public static string GuidersMenu
         {
-            get { return "ParentsMenu"; }
+            get { return "GuidersMenu"; }
         }
 
         public static string Resources

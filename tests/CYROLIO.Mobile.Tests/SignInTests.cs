@@ -2,6 +2,7 @@ using CYROLIO.Mobile.Services;
 using CYROLIO.Mobile.ViewModels;
 using CYROLIO.Mobile.Views;
 using System.Linq;
+using Xamarin.Forms;
 using Xunit;
 
 namespace CYROLIO.Mobile.Tests
@@ -28,6 +29,7 @@ namespace CYROLIO.Mobile.Tests
             using var run = new AppRun();
             var screen = run.SignIn(AppRun.Guider, AppRun.GuiderPassword);
             Assert.Contains("tabs: [Guiders] | Resources | Registration | Opportunities | Account", screen);
+            Assert.Equal("GuidersMenu", FirstTabIcon(run));
             Assert.True(run.Resolve<ISessionService>().AuthCookies.Count > 0);
         }
 
@@ -36,7 +38,12 @@ namespace CYROLIO.Mobile.Tests
         {
             using var run = new AppRun();
             Assert.Contains("tabs: [Parents] | Resources", run.SignIn(AppRun.Parent, AppRun.ParentPassword));
+            Assert.Equal("ParentsMenu", FirstTabIcon(run));
         }
+
+        /// <summary>The name of the first tab's glyph, a key of FontAwesomeRegular.Items.</summary>
+        static string FirstTabIcon(AppRun run) =>
+            ((FileImageSource)((TabbedPage)run.App.MainPage).Children[0].IconImageSource).File;
 
         [Fact]
         public void WrongPassword_GivesAnAlertAndStaysOnLogin()
