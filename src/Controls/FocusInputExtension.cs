@@ -29,8 +29,7 @@ namespace CYROLIO.Mobile.Controls
                 return;
             }
 
-            bool focus = (bool)newValue;
-            if (focus)
+            if ((bool)newValue)
             {
                 input.Focus();
             }

@@ -8,7 +8,7 @@ using CYROLIO.Mobile.Utilities;
 
 namespace CYROLIO.Mobile.Logger
 {
-    public class TelemetryLogger : ITelemetryLogger, ILogger
+    public class TelemetryLogger : ITelemetryLogger
     {
         private readonly IConnectivity _connectivity;
         private readonly ISessionService _sessionService;
@@ -82,8 +82,8 @@ namespace CYROLIO.Mobile.Logger
         public void AddStandardProperties(Dictionary<string, string> properties, Guid? correlationId = null)
         {
             var isOnline = _connectivity.IsConnected;
-            // Joins three profile fields with spaces, e.g. Id 42, type "Leader", role "Admin"
-            // gives "42 Leader Admin". A null profile leaves only the two spaces.
+            // Joins three profile fields with spaces, e.g. Id 42, type "Guider", role "Guider"
+            // gives "42 Guider Guider". A null profile leaves only the two spaces.
             var userInfo = !_sessionService.IsLoggedIn
                 ? "Guest"
                 : $"{_sessionService.MemberProfile?.Id} " +

@@ -1,5 +1,4 @@
 using CYROLIO.Mobile.Entities;
-using CYROLIO.Mobile.Models;
 
 namespace CYROLIO.Mobile.Models
 {
@@ -13,10 +12,7 @@ namespace CYROLIO.Mobile.Models
         public string CharacterValue { get; set; }
         public string Color { get; set; }
     }
-}
 
-namespace CYROLIO.Mobile.Models
-{
     public static class FontFamilyTypeExtensions
     {
         /// <summary>

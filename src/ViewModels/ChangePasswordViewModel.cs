@@ -87,7 +87,7 @@ namespace CYROLIO.Mobile.ViewModels
                     return;
                 }
 
-                if (await _loginService.ChangePasswordAsync(CurrentPassword, NewPassword, new CancellationToken()))
+                if (await _loginService.ChangePasswordAsync(CurrentPassword, NewPassword, CancellationToken.None))
                 {
                     _notificationService.DisplayToast("Password changed successfully", ToastLength.Short);
                 }

@@ -55,7 +55,7 @@ namespace CYROLIO.Mobile.ViewModels
 			using (new BusyHelper(this))
 			{
 				var unitMember = (UnitMember)e.SelectedItem;
-				await _navigationService.NavigateAsync($"GuiderNotes", new NavigationParameters()
+				await _navigationService.NavigateAsync("GuiderNotes", new NavigationParameters()
 				{
 					{ "MemberId", unitMember.MemberId }
 				});
