@@ -43,8 +43,8 @@ namespace CYROLIO.Mobile.Logger
             // This is not JSON but one "Key: Value" line per entry. For {a:1, b:2} the text is "a:
             // 1", a newline, then "b: 2". An empty map leaves the message followed by a bare
             // newline.
-            string propertiesJson = string.Join(Environment.NewLine, properties.Select(p => p.Key + ": " + p.Value));
-            this._loggerFacadeEx.Log(message + Environment.NewLine + propertiesJson, Prism.Logging.Category.Info, Prism.Logging.Priority.Low);
+            string propertiesText = string.Join(Environment.NewLine, properties.Select(p => p.Key + ": " + p.Value));
+            this._loggerFacadeEx.Log(message + Environment.NewLine + propertiesText, Prism.Logging.Category.Info, Prism.Logging.Priority.Low);
 
             // Log to telemetry
             this._telemetryLogger.Log(message, properties);
@@ -67,9 +67,9 @@ namespace CYROLIO.Mobile.Logger
                 properties = new Dictionary<string, string>();
             }
 
-            string propertiesJson = string.Join(Environment.NewLine, properties.Select(p => p.Key + ": " + p.Value));
+            string propertiesText = string.Join(Environment.NewLine, properties.Select(p => p.Key + ": " + p.Value));
             // Exceptions are logged at Exception/High, while plain messages use Info/Low.
-            this._loggerFacadeEx.Log($"{exception}{Environment.NewLine}{propertiesJson}", Prism.Logging.Category.Exception, Prism.Logging.Priority.High);
+            this._loggerFacadeEx.Log($"{exception}{Environment.NewLine}{propertiesText}", Prism.Logging.Category.Exception, Prism.Logging.Priority.High);
 
             //log to telemetry
             this._telemetryLogger.Log(exception, properties);

@@ -17,9 +17,9 @@ namespace CYROLIO.Mobile.Logger
         private readonly string _key;
         private Stopwatch _stopwatch;
 
-        public TimeTracker([CallerMemberName] string propertyName = null)
+        public TimeTracker([CallerMemberName] string key = null)
         {
-            _key = propertyName;
+            _key = key;
             RunTimer();
         }
 

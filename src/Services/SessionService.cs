@@ -6,7 +6,7 @@ using System.Net;
 
 //PURPOSE:
 /*During each session, it is necesssary to cache some data. That is what the SessionService does. It can be used anywhere.
- * It is also used by DataService to keep records about what is going on while the app is active.
+ * It is also used by CustomDataService to keep records about what is going on while the app is active.
  * */
 
 namespace CYROLIO.Mobile.Services

@@ -51,7 +51,7 @@ namespace CYROLIO.Mobile.ViewModels
                 IconSource = "Member_Zone_blue",
                 WebFontName = "people",
                 Command = CustomMenuItemSelectedCommand,
-                Url = mu.MemberZoneUrl
+                Url = _configuration.MemberZoneUrl
             });
 
             MenuItems.Add(new CustomMenuItem
@@ -60,7 +60,7 @@ namespace CYROLIO.Mobile.ViewModels
                 IconSource = "Safe_Guide_blue",
                 WebFontName = "local_florist",
                 Command = CustomMenuItemSelectedCommand,
-                Url = mu.SafeGuideUrl
+                Url = _configuration.SafeGuideUrl
             });
 
             MenuItems.Add(new CustomMenuItem
@@ -78,7 +78,7 @@ namespace CYROLIO.Mobile.ViewModels
                 IconSource = "Awards_blue",
                 WebFontName = "card_membership",
                 Command = CustomMenuItemSelectedCommand,
-                Url = mu.GirlsFirstUrl
+                Url = _configuration.GirlsFirstUrl
             });
         }
 

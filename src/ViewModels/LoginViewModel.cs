@@ -245,22 +245,22 @@ namespace CYROLIO.Mobile.ViewModels
 
         private async Task NavigateToMain()
         {
-            string loggedInNavString = "";
+            string tabsNavString = "";
 
             string bottomNavString = BottomNavQueryRoot;
 
             if (_sessionService.IsLoggedIn)
             {
                 if (_sessionService.MemberProfile.UserRole == UserRole.Guider)
-                    loggedInNavString = LoggedInNavStringGuider;
+                    tabsNavString = LoggedInNavStringGuider;
                 else
-                    loggedInNavString = LoggedInNavStringParent;
+                    tabsNavString = LoggedInNavStringParent;
             }
             else
             {
-                loggedInNavString = LoggedOutNavString;
+                tabsNavString = LoggedOutNavString;
             }
-            bottomNavString += loggedInNavString;
+            bottomNavString += tabsNavString;
 
             await _navigationService.NavigateAsync($"app://Root/{bottomNavString}");
         }

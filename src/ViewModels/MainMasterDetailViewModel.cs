@@ -25,9 +25,9 @@ namespace CYROLIO.Mobile.ViewModels
         {
             await RunSafeAsync(async () =>
             {
-                var firstMenuItem = MenuItems.First().TargetType;
+                var firstPageType = MenuItems.First().TargetType;
 
-                await _navigationService.NavigateAsync(firstMenuItem.Name);
+                await _navigationService.NavigateAsync(firstPageType.Name);
             });
         }
 

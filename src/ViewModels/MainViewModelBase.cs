@@ -79,7 +79,7 @@ namespace CYROLIO.Mobile.ViewModels
             await LoadPage(menuItem);
         }
 
-        private async void LoginCommandHandler(Xamarin.Forms.Page obj)
+        private async void LoginCommandHandler(Xamarin.Forms.Page page)
         {
             await RunSafeAsync(async () =>
             {
@@ -116,9 +116,9 @@ namespace CYROLIO.Mobile.ViewModels
 
             if (_sessionService.IsLoggedIn)
             {
-                var membershipRole = _sessionService.MemberProfile.UserRole;
+                var userRole = _sessionService.MemberProfile.UserRole;
                
-                if (membershipRole == UserRole.Guider || membershipRole == UserRole.Membership)
+                if (userRole == UserRole.Guider || userRole == UserRole.Membership)
                 {
                     MenuItems.Add(new CustomMenuItem
                     {
@@ -128,7 +128,7 @@ namespace CYROLIO.Mobile.ViewModels
                         TargetType = typeof(Views.GuidersMenu)
                     });
                 }
-                if (membershipRole == UserRole.Parent)
+                if (userRole == UserRole.Parent)
                 {
                     MenuItems.Add(new CustomMenuItem
                     {

@@ -88,7 +88,7 @@ namespace CYROLIO.Mobile.ViewModels
 		protected readonly INotificationService _notificationService;
 		protected readonly INavigationService _navigationService;
 		protected readonly IPageDialogService PageDialogService;
-		protected readonly IConfigurationService mu;
+		protected readonly IConfigurationService _configuration;
 
 		/// <summary>
 		/// Resolved at construction from the current application's Prism container.
@@ -122,7 +122,7 @@ namespace CYROLIO.Mobile.ViewModels
 
 			_navigationService = navigationService;
 			_notificationService = notificationService;
-			mu = configurationService;
+			_configuration = configurationService;
 			PageDialogService = pageDialogService;
 			InitBottomNavQueryString();
 
@@ -135,7 +135,7 @@ namespace CYROLIO.Mobile.ViewModels
 
 		private void OpenSurvey()
 		{
-			Device.OpenUri(new Uri(mu.SurveyUrl));
+			Device.OpenUri(new Uri(_configuration.SurveyUrl));
 		}
 
 		void InitBottomNavQueryString()
@@ -282,10 +282,10 @@ namespace CYROLIO.Mobile.ViewModels
 					break;
 			}
 
-			Guid ErrorId = Guid.NewGuid();
+			Guid errorId = Guid.NewGuid();
 
-			PageDialogService.DisplayAlertAsync("Error", $"An unexpected error has occurred. {Environment.NewLine} Error Id: {ErrorId}", "Dismiss");
-			Logger.Log(ex, ErrorId);
+			PageDialogService.DisplayAlertAsync("Error", $"An unexpected error has occurred. {Environment.NewLine} Error Id: {errorId}", "Dismiss");
+			Logger.Log(ex, errorId);
 		}
 
 		protected void RunSafe(Action action)

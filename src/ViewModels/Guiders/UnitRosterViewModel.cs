@@ -75,10 +75,10 @@ namespace CYROLIO.Mobile.ViewModels.Guiders
 
                     // Group keys keep the order in which each member type first appears in the
                     // roster, so sections are not sorted by type.
-                    var groups = _sessionService.SelectedUnitRoster.GroupBy(x => x.MemberType).Select(x => x.First().MemberType).ToList();
+                    var memberTypes = _sessionService.SelectedUnitRoster.GroupBy(x => x.MemberType).Select(x => x.First().MemberType).ToList();
 
                     var groupedRosters = new List<UnitMemberCollection>();
-                    foreach (var memberType in groups)
+                    foreach (var memberType in memberTypes)
                     {
                         var grouping = new UnitMemberCollection(memberType);
                         grouping.AddRange(_sessionService.SelectedUnitRoster
@@ -113,16 +113,16 @@ namespace CYROLIO.Mobile.ViewModels.Guiders
             var emails = new List<string>();
             // GIRL and YMBR rows count as young members; their own and both parents' addresses
             // come from these rows.
-            var memberEmails = _sessionService.SelectedUnitRoster.Where(r => r.MemberType == "GIRL" || r.MemberType == "YMBR").ToList();
+            var youngMembers = _sessionService.SelectedUnitRoster.Where(r => r.MemberType == "GIRL" || r.MemberType == "YMBR").ToList();
             // Every other type except FAM counts as the guild group, reached only by the
             // all-contacts branch.
-            var guildEmails = _sessionService.SelectedUnitRoster.Where(r => r.MemberType != "GIRL" && r.MemberType != "YMBR" && r.MemberType != "FAM").ToList();
-            var memberList = memberEmails.Select(r => r.Email).ToList();
-            var parentList = memberEmails.Select(r => r.Parent1Email).ToList();
+            var guildMembers = _sessionService.SelectedUnitRoster.Where(r => r.MemberType != "GIRL" && r.MemberType != "YMBR" && r.MemberType != "FAM").ToList();
+            var memberList = youngMembers.Select(r => r.Email).ToList();
+            var parentList = youngMembers.Select(r => r.Parent1Email).ToList();
             // Parent lists hold Parent1 then Parent2 addresses; 3 members yield 6 entries before
             // blanks are dropped. Duplicates are kept.
-            parentList.AddRange(memberEmails.Select(r => r.Parent2Email).ToList());
-            var guildList = guildEmails.Select(r => r.Email).ToList();
+            parentList.AddRange(youngMembers.Select(r => r.Parent2Email).ToList());
+            var guildList = guildMembers.Select(r => r.Email).ToList();
             switch (emailType)
             {
                 case EmailType.Members:

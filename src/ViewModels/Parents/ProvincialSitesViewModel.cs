@@ -53,13 +53,13 @@ namespace CYROLIO.Mobile.ViewModels.Parents
 		/// </summary>
 		public void LoadMenuItems()
 		{
-			foreach (var text in _configurationService.ProvincialSites.Keys)
+			foreach (var siteName in _configurationService.ProvincialSites.Keys)
 			{
 				MenuItems.Add(new CustomMenuItem
 				{
-					Title = text,
+					Title = siteName,
 					Command = CustomMenuItemSelectedCommand,
-					Url = _configurationService.ProvincialSites[text]
+					Url = _configurationService.ProvincialSites[siteName]
 				});
 			}
 		}
