@@ -14,7 +14,7 @@ namespace CYROLIO.Mobile.Views.Guiders
         /// </summary>
         public CodeOfConduct()
         {
-            // Loading throws unless app resources define boolConverter and primaryBlueButtonStyle.
+            // Loading throws unless app resources define inverseBoolConverter and primaryBlueButtonStyle.
             InitializeComponent();
         }
     }
