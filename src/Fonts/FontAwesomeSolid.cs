@@ -6,7 +6,7 @@ namespace CYROLIO.Mobile.Fonts
     /// Maps menu names to glyph characters in the font named below. Indexing Items with a name it
     /// lacks throws KeyNotFoundException.
     /// </summary>
-    public static class FontAwesomeRegular
+    public static class FontAwesomeSolid
     {
         /// <summary>
         /// Keys must match the strings the name properties return.
@@ -14,8 +14,8 @@ namespace CYROLIO.Mobile.Fonts
         public static IDictionary<string, char> Items { get; } =
             new Dictionary<string, char>
             {
-                {"GuidersMenu", '\uF0C0' },
-                {"ParentsMenu", '\uF51C' },
+                {GuidersMenu, '\uF0C0' },
+                {ParentsMenu, '\uF51C' },
                 {Resources, '\uF129' },
                 {Registration, '\uF067' },
                 {Opportunities, '\uF559' },
