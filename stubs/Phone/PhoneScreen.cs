@@ -149,7 +149,7 @@ namespace Phone
                 bool busy = Main.Operations > 0 || (_waitFor != null && !_waitFor.IsCompleted);
                 if (!busy && clock.Elapsed - last >= Quiet) return;
             }
-            Console.WriteLine("STILL BUSY after 15 s");
+            Console.WriteLine($"STILL BUSY after {Cap.TotalSeconds} s");
         }
 
         static void Crash(Exception ex)
@@ -315,7 +315,7 @@ namespace Phone
                     return;
                 case InputView input when input is Entry || input is Editor:
                     var placeholder = input is Entry en ? en.Placeholder : ((Editor)input).Placeholder;
-                    var value = input is Entry pw && pw.IsPassword ? new string('*', input.Text?.Length ?? 0) : Flat(input.Text);
+                    var value = input is Entry entry && entry.IsPassword ? new string('*', input.Text?.Length ?? 0) : Flat(input.Text);
                     sink.Add($"[{placeholder ?? input.AutomationId}: {value}]" + (input.IsEnabled ? "" : " (disabled)"));
                     s.Add(Kind.Field, input, null, placeholder, input.AutomationId, input.StyleId);
                     return;
@@ -371,7 +371,7 @@ namespace Phone
                 for (int g = 0; g < items.Count; g++)
                 {
                     var group = items.GetGroup(g);
-                    var header = Cell(group.HeaderContent, s);
+                    var header = CellTexts(group.HeaderContent, s);
                     if (header.Count > 0) sink.Add("# " + string.Join(" | ", header));
                     for (int i = 0; i < group.Count; i++) Row(list, group[i], g, i, s, sink);
                 }
@@ -381,7 +381,7 @@ namespace Phone
 
         void Row(ListView list, Cell cell, int group, int index, Screen s, List<string> sink)
         {
-            var parts = Cell(cell, s);
+            var parts = CellTexts(cell, s);
             if (parts.Count == 0) return;
             var line = string.Join(" | ", parts);
             sink.Add("- " + line);
@@ -392,7 +392,7 @@ namespace Phone
             }), parts.Append(line).ToArray());
         }
 
-        List<string> Cell(Cell cell, Screen s)
+        List<string> CellTexts(Cell cell, Screen s)
         {
             var parts = new List<string>();
             switch (cell)

@@ -56,18 +56,18 @@ namespace Phone
     /// <summary>Device.PlatformServices as the Android head provides it.</summary>
     sealed class PlatformServices : IPlatformServices
     {
-        static MainThread _main => PhoneScreen.Main;
+        static MainThread Main => PhoneScreen.Main;
 
-        public bool IsInvokeRequired => !_main.IsCurrent;
+        public bool IsInvokeRequired => !Main.IsCurrent;
         public string RuntimePlatform => Device.Android;
         public OSAppTheme RequestedTheme => OSAppTheme.Light;
 
-        public void BeginInvokeOnMainThread(Action action) => _main.Post(_ => action(), null);
+        public void BeginInvokeOnMainThread(Action action) => Main.Post(_ => action(), null);
 
         public void StartTimer(TimeSpan interval, Func<bool> callback)
         {
             Timer timer = null;
-            timer = new Timer(_ => _main.Post(__ =>
+            timer = new Timer(_ => Main.Post(__ =>
             {
                 if (callback()) timer.Change(interval, Timeout.InfiniteTimeSpan);
                 else timer.Dispose();
@@ -109,7 +109,7 @@ namespace Phone
         sealed class PhoneTicker : Ticker
         {
             Timer _timer;
-            protected override void EnableTimer() => _timer = new Timer(_ => _main.Post(__ => SendSignals(), null), null, 0, 16);
+            protected override void EnableTimer() => _timer = new Timer(_ => Main.Post(__ => SendSignals(), null), null, 0, 16);
             protected override void DisableTimer() { _timer?.Dispose(); _timer = null; }
         }
     }

@@ -41,7 +41,7 @@ namespace CYROLIO.Mobile.Tests
             Assert.Equal("ParentsMenu", FirstTabIcon(run));
         }
 
-        /// <summary>The name of the first tab's glyph, a key of FontAwesomeRegular.Items.</summary>
+        /// <summary>The name of the first tab's glyph, a key of FontAwesomeSolid.Items.</summary>
         static string FirstTabIcon(AppRun run) =>
             ((FileImageSource)((TabbedPage)run.App.MainPage).Children[0].IconImageSource).File;
 
@@ -49,7 +49,7 @@ namespace CYROLIO.Mobile.Tests
         public void WrongPassword_GivesAnAlertAndStaysOnLogin()
         {
             using var run = new AppRun();
-            var screen = run.SignIn(AppRun.Guider, "wrong");
+            run.SignIn(AppRun.Guider, "wrong");
             Assert.Equal("Login Failed", Assert.Single(run.Screen.Alerts).Title);
             Assert.IsType<Login>(run.Screen.CurrentPage);
         }
